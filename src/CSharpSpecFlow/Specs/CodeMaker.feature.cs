@@ -19,15 +19,15 @@ namespace CodeBreakerGame.Specs.作为破译者 {
         
         private static TechTalk.SpecFlow.ITestRunner testRunner;
         
-        [NUnit.Framework.TestFixtureSetUpAttribute()]
+        [NUnit.Framework.OneTimeSetUpAttribute()]
         public virtual void FeatureSetup()
         {
             testRunner = TechTalk.SpecFlow.TestRunnerManager.GetTestRunner();
-            TechTalk.SpecFlow.FeatureInfo featureInfo = new TechTalk.SpecFlow.FeatureInfo(new System.Globalization.CultureInfo("zh-CN"), "我想提交猜测的密码", "\r\n作为 破译者\r\n我想 提交猜测的密码\r\n为了 能破译密码\r\n\r\n对于猜测密码和真实密码中的每个数字，若值相同且位置相同，则标记一个“+”号\r\n对于猜测密码和真实密码中的每个数字，若值相同且位置不同，则标记一个“-”号", TechTalk.SpecFlow.ProgrammingLanguage.CSharp, ((string[])(null)));
+            TechTalk.SpecFlow.FeatureInfo featureInfo = new TechTalk.SpecFlow.FeatureInfo(new System.Globalization.CultureInfo("zh-CN"), "Specs", "我想提交猜测的密码", "\r\n作为 破译者\r\n我想 提交猜测的密码\r\n为了 能破译密码\r\n\r\n对于猜测密码和真实密码中的每个数字，若值相同且位置相同，则标记一个“+”号\r\n对于猜测密码和真实密码中的每个数字，若值相同且位置不同，则标记一个“-”号", TechTalk.SpecFlow.ProgrammingLanguage.CSharp, ((string[])(null)));
             testRunner.OnFeatureStart(featureInfo);
         }
         
-        [NUnit.Framework.TestFixtureTearDownAttribute()]
+        [NUnit.Framework.OneTimeTearDownAttribute()]
         public virtual void FeatureTearDown()
         {
             testRunner.OnFeatureEnd();
@@ -47,7 +47,8 @@ namespace CodeBreakerGame.Specs.作为破译者 {
         
         public virtual void ScenarioSetup(TechTalk.SpecFlow.ScenarioInfo scenarioInfo)
         {
-            testRunner.OnScenarioStart(scenarioInfo);
+            testRunner.OnScenarioInitialize(scenarioInfo);
+            testRunner.OnScenarioStart();
         }
         
         public virtual void ScenarioCleanup()
@@ -129,7 +130,7 @@ namespace CodeBreakerGame.Specs.作为破译者 {
                 null})]
         public virtual void 提交猜测密码(string code, string guess, string mark, string[] exampleTags)
         {
-            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("提交猜测密码", exampleTags);
+            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("提交猜测密码", null, exampleTags, null);
             this.ScenarioSetup(scenarioInfo);
             testRunner.Given(string.Format("真实密码是\"{0}\"", code), ((string)(null)), ((TechTalk.SpecFlow.Table)(null)), "假如");
             testRunner.When(string.Format("我猜\"{0}\"", guess), ((string)(null)), ((TechTalk.SpecFlow.Table)(null)), "当");

@@ -13,15 +13,15 @@ namespace CodeBreakerGame.Specs.作为破译者 {
         
         private static TechTalk.SpecFlow.ITestRunner testRunner;
         
-        [NUnit.Framework.TestFixtureSetUpAttribute()]
+        [NUnit.Framework.OneTimeSetUpAttribute()]
         public virtual void FeatureSetup()
         {
             testRunner = TechTalk.SpecFlow.TestRunnerManager.GetTestRunner();
-            TechTalk.SpecFlow.FeatureInfo featureInfo = new TechTalk.SpecFlow.FeatureInfo(new System.Globalization.CultureInfo("zh-CN"), "我想开始新游戏", "\r\n为了 能破译密码\r\n作为 破译者\r\n我想 开始新游戏", TechTalk.SpecFlow.ProgrammingLanguage.CSharp, ((string[])(null)));
+            TechTalk.SpecFlow.FeatureInfo featureInfo = new TechTalk.SpecFlow.FeatureInfo(new System.Globalization.CultureInfo("zh-CN"), "Specs", "我想开始新游戏", "\r\n为了 能破译密码\r\n作为 破译者\r\n我想 开始新游戏", TechTalk.SpecFlow.ProgrammingLanguage.CSharp, ((string[])(null)));
             testRunner.OnFeatureStart(featureInfo);
         }
         
-        [NUnit.Framework.TestFixtureTearDownAttribute()]
+        [NUnit.Framework.OneTimeTearDownAttribute()]
         public virtual void FeatureTearDown()
         {
             testRunner.OnFeatureEnd();
@@ -41,7 +41,8 @@ namespace CodeBreakerGame.Specs.作为破译者 {
         
         public virtual void ScenarioSetup(TechTalk.SpecFlow.ScenarioInfo scenarioInfo)
         {
-            testRunner.OnScenarioStart(scenarioInfo);
+            testRunner.OnScenarioInitialize(scenarioInfo);
+            testRunner.OnScenarioStart();
         }
         
         public virtual void ScenarioCleanup()
@@ -53,7 +54,7 @@ namespace CodeBreakerGame.Specs.作为破译者 {
         [NUnit.Framework.DescriptionAttribute("开始游戏")]
         public virtual void 开始游戏()
         {
-            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("开始游戏", ((string[])(null)));
+            TechTalk.SpecFlow.ScenarioInfo scenarioInfo = new TechTalk.SpecFlow.ScenarioInfo("开始游戏", null, ((string[])(null)), null);
             this.ScenarioSetup(scenarioInfo);
             testRunner.Given("游戏还没有开始", ((string)(null)), ((TechTalk.SpecFlow.Table)(null)), "假如");
             testRunner.When("我开始新游戏", ((string)(null)), ((TechTalk.SpecFlow.Table)(null)), "当");
